@@ -1,0 +1,41 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+public class BigOne : MonoBehaviour
+{
+	InterstitialAd interstitial;
+	// Use this for initialization
+	void Start ()
+	{
+		RequestBanner();
+		RequestInterstitial();
+	}
+
+	/// <summary>
+	/// Only call this after Start has run, because interstitial is assigned there and is null
+	/// before then.
+	/// </summary>
+	public void showInterstitialAd()
+	{
+		// Loading is asynchronous, so calls made before it completes show nothing.
+		if (interstitial.IsLoaded()) {
+			interstitial.Show();
+		}
+	}
+
+	private void RequestBanner()
+	{
+		string bannerID = "ca-app-pub-0000000000000000/BANNER_AD_UNIT_ID";
+		BannerView banner = new BannerView(bannerID, AdSize.Banner, AdPosition.Bottom);
+		AdRequest bannerAd = new AdRequest.Builder().Build();
+		banner.LoadAd(bannerAd);
+	}
+
+	private void RequestInterstitial()
+    {
+        string interstitialID = "ca-app-pub-0000000000000000/INTERSTITIAL_AD_UNIT_ID";
+        interstitial = new InterstitialAd(interstitialID);
+        AdRequest interstitialAd = new AdRequest.Builder().Build();
+        interstitial.LoadAd(interstitialAd);
+    }
+}
