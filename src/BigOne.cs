@@ -4,11 +4,17 @@ using GoogleMobileAds.Api;
 public class BigOne : MonoBehaviour
 {
 	InterstitialAd interstitial;
+	BannerView banner;
 	// Use this for initialization
 	void Start ()
 	{
 		RequestBanner();
 		RequestInterstitial();
+	}
+
+	void OnDestroy ()
+	{
+		banner?.Destroy();
 	}
 
 	/// <summary>
@@ -20,13 +26,14 @@ public class BigOne : MonoBehaviour
 		// Loading is asynchronous, so calls made before it completes show nothing.
 		if (interstitial.IsLoaded()) {
 			interstitial.Show();
+			RequestInterstitial();
 		}
 	}
 
 	private void RequestBanner()
 	{
 		string bannerID = "ca-app-pub-0000000000000000/BANNER_AD_UNIT_ID";
-		BannerView banner = new BannerView(bannerID, AdSize.Banner, AdPosition.Bottom);
+		banner = new BannerView(bannerID, AdSize.Banner, AdPosition.Bottom);
 		AdRequest bannerAd = new AdRequest.Builder().Build();
 		banner.LoadAd(bannerAd);
 	}

@@ -37,16 +37,13 @@ namespace GoogleMobileAds.Api
 		{
 			Console.WriteLine("Loaded " + place);
 		}
+
+		public void Destroy()
+		{
+		}
 	}
 
-	public interface IInterstitialAd
-	{
-		void LoadAd(AdRequest request);
-		bool IsLoaded();
-		void Show();
-	}
-
-	public class InterstitialAd : IInterstitialAd
+	public class InterstitialAd
 	{
 		bool loaded;
 
@@ -67,6 +64,7 @@ namespace GoogleMobileAds.Api
 
 		public void Show()
 		{
+			loaded = false;
 			Console.WriteLine("Shown interstitial");
 		}
 	}
