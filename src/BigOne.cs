@@ -34,15 +34,15 @@ public class BigOne : MonoBehaviour
 	{
 		string bannerID = "ca-app-pub-0000000000000000/BANNER_AD_UNIT_ID";
 		banner = new BannerView(bannerID, AdSize.Banner, AdPosition.Bottom);
-		AdRequest bannerAd = new AdRequest.Builder().Build();
-		banner.LoadAd(bannerAd);
+		AdRequest request = new AdRequest.Builder().Build();
+		banner.LoadAd(request);
 	}
 
 	private void RequestInterstitial()
     {
         string interstitialID = "ca-app-pub-0000000000000000/INTERSTITIAL_AD_UNIT_ID";
         interstitial = new InterstitialAd(interstitialID);
-        AdRequest interstitialAd = new AdRequest.Builder().Build();
-        interstitial.LoadAd(interstitialAd);
+        AdRequest request = new AdRequest.Builder().Build();
+        interstitial.LoadAd(request);
     }
 }
